@@ -75,8 +75,9 @@ namespace SqlServer
                 NetworkStream Stream = Client.GetStream();
                 try
                 {
-                    while (ReadMessage(Stream, out byte Type, out byte[] Payload))
+                    while (true)
                     {
+                        byte[] Payload = ReadMessage(Stream, out byte Type);
                         byte[] Answer = Type switch
                         {
                             PreLoginMessage => PreLogin(),
@@ -98,44 +99,21 @@ namespace SqlServer
             }
         }
 
-        /// <summary>Reads the packets of one message; false when the connection has closed.</summary>
-        private static bool ReadMessage(Stream Stream, out byte Type, out byte[] Payload)
+        /// <summary>Reads the packets of one message; EndOfStreamException when the client has gone.</summary>
+        private static byte[] ReadMessage(Stream Stream, out byte Type)
         {
             MemoryStream Message = new MemoryStream();
             byte[] Header = new byte[8];
-            Type = 0;
             do
             {
-                if (!ReadFully(Stream, Header))
-                {
-                    Payload = null;
-                    return false;
-                }
-                Type = Header[0];
+                Stream.ReadExactly(Header);
                 byte[] Data = new byte[(Header[2] << 8 | Header[3]) - Header.Length];
-                if (!ReadFully(Stream, Data))
-                {
-                    Payload = null;
-                    return false;
-                }
+                Stream.ReadExactly(Data);
                 Message.Write(Data);
             }
             while ((Header[1] & 0x01) == 0);
-            Payload = Message.ToArray();
-            return true;
-        }
-
-        private static bool ReadFully(Stream Stream, byte[] Buffer)
-        {
-            try
-            {
-                Stream.ReadExactly(Buffer);
-                return true;
-            }
-            catch (EndOfStreamException)
-            {
-                return false;
-            }
+            Type = Header[0];
+            return Message.ToArray();
         }
 
         /// <summary>Sends a server answer (type 0x04) as packets of at most 4096 bytes.</summary>
