@@ -20,12 +20,12 @@ namespace MSSQL
 
         #region [ DiemHocSinh ]
         //Danh sách khai báo store procedure name : (DiemHocSinh_)
-        public static string DiemHocSinh_BangDiemTongKet_Source_HS_DanhHieu_TheoLop = @"DiemHocSinh_BangDiemTongKet_Source_HS_DanhHieu_TheoLop";
         /// <summary>
         /// Each constant's value is exactly the database procedure name. The constructor uses the
         /// same constant for the entry's Name and inside its drop statement, so renaming a value
         /// renames the procedure in both places at once.
         /// </summary>
+        public static string DiemHocSinh_BangDiemTongKet_Source_HS_DanhHieu_TheoLop = @"DiemHocSinh_BangDiemTongKet_Source_HS_DanhHieu_TheoLop";
         public static string DiemHocSinh_BangDiemTongKet_Source_HS_DiemTongKetHocKy_TheoLop = @"DiemHocSinh_BangDiemTongKet_Source_HS_DiemTongKetHocKy_TheoLop";
         public static string DiemHocSinh_BangDiemTongKet_Source_HS_DiemTongKetHocKy_XetLuuBan = @"DiemHocSinh_BangDiemTongKet_Source_HS_DiemTongKetHocKy_XetLuuBan";
         public static string DiemHocSinh_BangDiemTongKet_Source_HS_DiemTrungBinhMonDanhGiaTieuHoc_TheoLop = @"DiemHocSinh_BangDiemTongKet_Source_HS_DiemTrungBinhMonDanhGiaTieuHoc_TheoLop";
